@@ -3,6 +3,8 @@ using UnityEngine.UI;
 
 public partial class PlayerController : MonoBehaviour
 {
+    public Text winText;
+    GameObject goal;
     // Start is called before the first frame update
     void Start()
     {

@@ -1,0 +1,3 @@
+// Plain stand-in for Unity's UI.
+namespace UnityEngine.UI;
+public class Text { public string text; }
