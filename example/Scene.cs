@@ -4,7 +4,7 @@ using UnityEngine;
 var goal = new GoalController();
 goal.transform.position = new(0, 1, 4);
 GameObject.scene["Goal"] = new(goal.transform);
-var player = new PlayerController { winText = new() };
+var player = new PlayerController { winText = new() { text = "Text" } };
 void Call(string method) { foreach (var script in new MonoBehaviour[] { goal, player }) ((Action)Delegate.CreateDelegate(typeof(Action), script, method))(); }
 Call("Start");
 while (Console.ReadLine() is string line)
